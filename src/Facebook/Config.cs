@@ -1,0 +1,7 @@
+namespace Obravel.Authorization.Facebook
+{
+    public static class Config
+    {
+        public static long APPID;
+    }
+}
