@@ -20,7 +20,7 @@ namespace Obravel.Authorization.Facebook
                 FacebookClient fbc = new FacebookClient(accessToken);
 
                 dynamic app = fbc.Get("app", new { fields = "id" });
-                if (string.CompareOrdinal((string)app.id, Convert.ToString(Config.APPID)) != 0)
+                if (string.CompareOrdinal(app.id, Convert.ToString(Config.APPID)) != 0)
                 {
                     return false;
                 }
